@@ -1,0 +1,72 @@
+namespace EduModels.Base.Acount
+{
+    /// <summary>
+    /// 学校性质
+    /// </summary>
+    public class EduScNature:EduBase.Objedt.EduObject
+    {
+        /// <summary>
+        /// 学校性质Id
+        /// </summary>
+        public string EduNatId
+        {
+            set { edunatid = value; }
+            get { return edunatid; }
+        }
+
+        /// <summary>
+        /// 学校性质名称
+        /// </summary>
+        public string EduNatName
+        {
+            set { edunatname = value; }
+            get { return edunatname; }
+        }
+
+        /// <summary>
+        /// 拼音
+        /// </summary>
+        public string Spell_Code
+        {
+            set { spell_code = value; }
+            get { return spell_code; }
+        }
+
+        /// <summary>
+        /// 五笔
+        /// </summary>
+        public string Wb_Code
+        {
+            set { wb_code = value; }
+            get { return wb_code; }
+        }
+
+        /// <summary>
+        /// 自定义码
+        /// </summary>
+        public string User_Code
+        {
+            set { user_code = value; }
+            get { return user_code; }
+        }
+
+        /// <summary>
+        /// 操作人
+        /// </summary>
+        public OperEdu Oper
+        {
+            set { oper = value; }
+            get { return oper; }
+        }
+
+        /// <summary>
+        /// 排序
+        /// </summary>
+        public string Sort_Id
+        {
+            set { sort_id = value; }
+            get { return sort_id; }
+        }
+
+    }
+}

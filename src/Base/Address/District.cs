@@ -1,0 +1,84 @@
+namespace EduModels.Base.Address
+{
+    /// <summary>
+    /// 区县实体类
+    /// </summary>
+    public class District:EduBase.Objedt.EduObject
+    {
+        /// <summary>
+        /// 区县Id
+        /// </summary>
+        public string Distr_Id
+        {
+            set
+            {
+                distr_id = value;
+            }
+            get { return distr_id; }
+        }
+
+        /// <summary>
+        /// 区县名称
+        /// </summary>
+        public string Distr_Name
+        {
+            set { distr_name = value; }
+            get { return distr_name; }
+        }
+
+        /// <summary>
+        /// 拼音
+        /// </summary>
+        public string Spell_Code
+        {
+            set { spell_code = value; }
+            get { return spell_code; }
+        }
+
+        /// <summary>
+        /// 五笔
+        /// </summary>
+        public string Wb_Code
+        {
+            set { wb_code = value; }
+            get { return wb_code; }
+        }
+
+        /// <summary>
+        /// 自定义码
+        /// </summary>
+        public string User_Code
+        {
+            set { user_code = value; }
+            get { return user_code; }
+        }
+
+        /// <summary>
+        /// 操作人
+        /// </summary>
+        public OperEdu Oper
+        {
+            set { oper = value; }
+            get { return oper; }
+        }
+
+        /// <summary>
+        /// 排序
+        /// </summary>
+        public string Sort_Id
+        {
+            set { sort_id = value; }
+            get { return sort_id; }
+        }
+
+        /// <summary>
+        /// 热门
+        /// </summary>
+        public bool Hot
+        {
+            set { hot = value; }
+            get { return hot; }
+        }
+
+    }
+}
