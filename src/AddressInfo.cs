@@ -5,6 +5,11 @@ namespace EduModels.Base.Address
     /// </summary>
     public class AddressInfo:EduBase.Objedt.EduObject
     {
+        private string detailaddr;
+        private Province province;
+        private City city;
+        private District district;
+
         /// <summary>
         ///详细地址
         /// </summary>

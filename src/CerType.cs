@@ -5,6 +5,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class CerType : EduBase.Objedt.EduObject
     {
+        private string certype_id;
+        private string certype_name;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+
         /// <summary>
         /// 证书类型Id
         /// </summary>

@@ -5,6 +5,16 @@ namespace EduModels.Base.Address
     /// </summary>
     public class City:EduBase.Objedt.EduObject
     {
+        private string city_id;
+        private string city_name;
+        private string city_post;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+        private bool hot;
+
         /// <summary>
         /// 城市Id
         /// </summary>

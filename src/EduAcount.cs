@@ -7,6 +7,13 @@ namespace EduModels.Base.Acount
 /// </summary>
     public class EduAcount:EduBase.Objedt.EduObject
     {
+        private string user_id;
+        private string user_phone;
+        private string user_mail;
+        private string user_pwd;
+        private string user_qq;
+        private DateTime operdate;
+
         /// <summary>
         /// 用户Id
         /// </summary>

@@ -5,6 +5,13 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduAlbum:EduBase.Objedt.EduObject
     {
+        private int edualbim_id;
+        private string edualbim_name;
+        private string edualbim_description;
+        private System.Collections.ArrayList edualbim_image;
+        private string imagecount;
+        private OperEdu oper;
+
         /// <summary>
         /// 相册Id自增长
         /// </summary>

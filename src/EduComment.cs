@@ -5,6 +5,13 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduComment:EduBase.Objedt.EduObject
     {
+        private string educomment_comid;
+        private string educomment_id;
+        private string educomment_replyid;
+        private string educomment_value;
+        private EduComment_Type educomment_type;
+        private OperEdu oper;
+
         /// <summary>
         /// 评论人Id
         /// </summary>

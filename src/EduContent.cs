@@ -5,6 +5,10 @@ namespace EduModels.Base.About
     /// </summary>
     public class EduContent:EduBase.Objedt.EduObject
     {
+        private string educontent_id;
+        private string educontent_con;
+        private OperEdu oper;
+
         /// <summary>
         /// 联系方式Id
         /// </summary>

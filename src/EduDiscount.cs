@@ -5,6 +5,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduDiscount:EduBase.Objedt.EduObject
     {
+        private string edudiscount_id;
+        private string edudiscount_name;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+
         /// <summary>
         /// 优惠类型Id
         /// </summary>

@@ -7,6 +7,13 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduEducation:EduBase.Objedt.EduObject
     {
+        private string eduedcation_id;
+        private EduScNature eduscnature;
+        private EduSchool eduschool;
+        private DateTime edubegintime;
+        private DateTime eduendtime;
+        private string eduprofessional;
+
         /// <summary>
         /// 教育背景Id
         /// </summary>

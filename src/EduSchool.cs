@@ -7,6 +7,16 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduSchool:EduBase.Objedt.EduObject
     {
+        private EduScNature eduscnature;
+        private EduScNature edusctype;
+        private string eduscool_id;
+        private string eduschool_name;
+        private AddressInfo eduscaddr;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
         
         /// <summary>
         /// 学校性质

@@ -7,6 +7,12 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduSharing:EduBase.Objedt.EduObject
     {
+        private string edushar_id;
+        private string edushar_titl;
+        private DateTime edushar_dt;
+        private string edushar_val;
+        private OperEdu oper;
+
         /// <summary>
         /// 分享ID
         /// </summary>

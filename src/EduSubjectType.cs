@@ -5,6 +5,15 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduSubjectType : EduBase.Objedt.EduObject
     {
+        private string edusubjects_id;
+        private string edusbujects_value;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+        private string eduhot;
+
         /// <summary>
         /// 课程类型Id
         /// </summary>

@@ -5,6 +5,17 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduSubjects:EduBase.Objedt.EduObject
     {
+        private string edusubject_id;
+        private EduSubjectType edusubjecttype1;
+        private EduSubjectType edusubjecttype2;
+        private EduSubjectType edusubjecttype3;
+        private string edusubject_value;
+        private OperEdu oper;
+        private decimal comeprice;
+        private decimal upprice;
+        private decimal negotiationprice;
+        private decimal onlinprice;
+
         /// <summary>
         /// 课程Id
         /// </summary>

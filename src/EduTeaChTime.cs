@@ -7,6 +7,13 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduTeaChTime:EduBase.Objedt.EduObject
     {
+        private string eduteachtime_id;
+        private string eduteachtime_weekid;
+        private DateTime eduteachtime_datetime;
+        private string eduteachtime_noodid;
+        private string eduteachtime_noodv;
+        private OperEdu oper;
+
         /// <summary>
         /// 教师可教课时Id
         /// </summary>

@@ -7,6 +7,12 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduTeaching:EduBase.Objedt.EduObject
     {
+        private string eduteaching_id;
+        private string eduteaching_value;
+        private OperEdu oper;
+        private DateTime eduteachbegin;
+        private DateTime eduteachend;
+
         /// <summary>
         /// 教学经历Id
         /// </summary>

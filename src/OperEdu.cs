@@ -8,6 +8,10 @@ namespace EduModels.Base
     /// </summary>
     public class OperEdu : EduObject
     {
+        private string operid;
+        private string opername;
+        private DateTime operdate;
+
         /// <summary>
         /// 操作人Id
         /// </summary>

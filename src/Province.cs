@@ -5,6 +5,15 @@ namespace EduModels.Base.Address
     /// </summary>
     public class Province:EduBase.Objedt.EduObject
     {
+        private string Pro_id;
+        private string Pro_name;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+        private bool hot;
+
         /// <summary>
         /// 省份Id
         /// </summary>

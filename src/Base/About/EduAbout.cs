@@ -5,6 +5,10 @@ namespace EduModels.Base.About
     /// </summary>
     public class EduAbout:EduBase.Objedt.EduObject
     {
+        private string eduabout_id;
+        private string eduabout_content;
+        private OperEdu oper;
+
         /// <summary>
         /// 关于E度主Id
         /// </summary>

@@ -7,6 +7,14 @@ namespace EduModels.Base.About
     /// </summary>
     public class EduActivities:EduBase.Objedt.EduObject
     {
+        private string eduactiv_id;
+        private string eduactiv_title;
+        private string eduactiv_val;
+        private DateTime eduactiv_begin;
+        private DateTime eduactiv_end;
+        private string eduactiv_stat;
+        private OperEdu oper;
+
         /// <summary>
         /// 活动Id
         /// </summary>

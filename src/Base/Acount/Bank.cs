@@ -5,6 +5,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class Bank:EduBase.Objedt.EduObject
     {
+        private string bank_id;
+        private string bank_name;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+
         /// <summary>
         /// 银行Id
         /// </summary>

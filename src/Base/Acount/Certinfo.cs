@@ -7,6 +7,13 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class Certinfo:EduBase.Objedt.EduObject
     {
+        private string certvalue;
+        private string cerstat;
+        private string certid;
+        private EduImage images;
+        private CerType certype;
+        private OperEdu operedu;
+
         /// <summary>
         /// 证书编号
         /// </summary>

@@ -9,6 +9,15 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduAcountinfo:EduAcount
     {
+        private string user_name;
+        private string user_nick;
+        private string user_sex;
+        private DateTime user_birthday;
+        private string user_introduction;
+        private AddressInfo addressinfo;
+        private string user_details;
+        private EduImage user_image;
+
         /// <summary>
         /// 姓名
         /// </summary>

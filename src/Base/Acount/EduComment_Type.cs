@@ -5,6 +5,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduComment_Type:EduBase.Objedt.EduObject
     {
+        private string educomment_typeid;
+        private string educomment_typename;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+
         /// <summary>
         /// 评论类型Id
         /// </summary>

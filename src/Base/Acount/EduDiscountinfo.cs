@@ -5,6 +5,10 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduDiscountinfo:EduBase.Objedt.EduObject
     {
+        private string edudiscountinfoid;
+        private EduDiscount edudiscount;
+        private OperEdu oper;
+
         /// <summary>
         /// 优惠Id
         /// </summary>

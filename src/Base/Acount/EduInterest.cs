@@ -5,6 +5,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduInterest:EduBase.Objedt.EduObject
     {
+        private string eduinterest_id;
+        private string eduinterest_name;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+
         /// <summary>
         /// 兴趣Id
         /// </summary>

@@ -5,6 +5,12 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduMess:EduBase.Objedt.EduObject
     {
+        private string edumess_id;
+        private string edumess_value;
+        private OperEdu oper;
+        private string edumess_stat;
+        private OperEdu sendoper;
+
         /// <summary>
         /// 私信Id
         /// </summary>

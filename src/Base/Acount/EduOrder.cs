@@ -7,6 +7,17 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduOrder:EduBase.Objedt.EduObject
     {
+        private string eduorder_id;
+        private EduSubjects edusubjects;
+        private EduTeaChTime eduteachtime;
+        private OperEdu stuoper;
+        private OperEdu teachoper;
+        private string class_type;
+        private string stat;
+        private DateTime paydate;
+        private DateTime orderdate;
+        private string paymode;
+
         /// <summary>
         /// 订单Id
         /// </summary>

@@ -5,6 +5,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduScNature:EduBase.Objedt.EduObject
     {
+        private string edunatid;
+        private string edunatname;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+
         /// <summary>
         /// 学校性质Id
         /// </summary>

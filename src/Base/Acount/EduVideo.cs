@@ -5,6 +5,13 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduVideo:EduBase.Objedt.EduObject
     {
+        private string eduvideo_id;
+        private string eduvideo_title;
+        private string eduvideo_description;
+        private EduVideoType eduvideotype;
+        private string eduvideo_url;
+        private OperEdu oper;
+
         /// <summary>
         /// 视频Id
         /// </summary>

@@ -5,6 +5,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduVideoType:EduBase.Objedt.EduObject
     {
+        private string eduvideotype_id;
+        private string eduvideotype_vl;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+
         /// <summary>
         /// 视频类型Id
         /// </summary>

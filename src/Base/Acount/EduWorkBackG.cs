@@ -7,6 +7,14 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduWorkBackG:EduBase.Objedt.EduObject
     {
+        private string eduworkbackg_id;
+        private string eduworkbackg_entername;
+        private string eduworkback_position;
+        private string eduworkback_description;
+        private DateTime eduwork_begin;
+        private DateTime eduwork_end;
+        private OperEdu oper;
+
         /// <summary>
         /// 工作背景Id
         /// </summary>

@@ -5,6 +5,15 @@ namespace EduModels.Base.Address
     /// </summary>
     public class District:EduBase.Objedt.EduObject
     {
+        private string distr_id;
+        private string distr_name;
+        private string spell_code;
+        private string wb_code;
+        private string user_code;
+        private OperEdu oper;
+        private string sort_id;
+        private bool hot;
+
         /// <summary>
         /// 区县Id
         /// </summary>

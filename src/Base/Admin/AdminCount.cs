@@ -5,6 +5,9 @@ namespace EduModels.Base.Admin
     /// </summary>
     public class AdminCount:EduBase.Objedt.EduObject
     {
+        private string eduadmin_id;
+        private string eduadmin_pwd;
+
         /// <summary>
         /// 系统管理员Id
         /// </summary>

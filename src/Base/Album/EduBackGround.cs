@@ -7,6 +7,15 @@ namespace EduModels.Base.Acount
     /// </summary>
     public class EduBackGround:EduBase.Objedt.EduObject
     {
+        private string edubg_sczd;
+        private string edubg_id;
+        private string edubg_age;
+        private EduModels.Base.Acount.EduSchool edubg_sc;
+        private string edubg_char;
+        private OperEdu oper;
+        private DateTime edubg_srdt;
+        private DateTime edubg_stdt;
+
         /// <summary>
         /// 是否在本校
         /// </summary>

@@ -5,6 +5,17 @@ namespace EduModels.Base.Images
     /// </summary>
     public class EduImage:EduBase.Objedt.EduObject
     {
+        private string eduimages_id;
+        private string eduimages_name;
+        private string eduimages_con;
+        private string eduimages_url;
+        private System.Drawing.Image eduimages_im;
+        private System.Drawing.Image eduimages_ims;
+        private int height;
+        private int width;
+        private OperEdu oper;
+        private System.Collections.ArrayList educomment;
+
         /// <summary>
         /// 图片Id
         /// </summary>

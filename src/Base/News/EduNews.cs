@@ -5,6 +5,15 @@ namespace EduModels.Base.News
     /// </summary>
     public class EduNews:EduBase.Objedt.EduObject
     {
+        private string edunews_id;
+        private string edunews_title;
+        private string edunews_con;
+        private bool iscomment;
+        private bool isoverhead;
+        private bool ishomepagedisplays;
+        private string edunews_sortid;
+        private OperEdu oper;
+
         /// <summary>
         /// 新闻Id
         /// </summary>

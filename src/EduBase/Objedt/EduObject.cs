@@ -1,0 +1,9 @@
+namespace EduBase.Objedt
+{
+    /// <summary>
+    /// 实体基类
+    /// </summary>
+    public class EduObject
+    {
+    }
+}
