@@ -55,7 +55,7 @@ namespace EduModels.Base.Acount
         /// <summary>
         /// 课程内容
         /// </summary>
-        private string EduSubJect_Value
+        public string EduSubJect_Value
         {
             set { edusubject_value = value; }
             get { return edusubject_value; }
@@ -64,7 +64,7 @@ namespace EduModels.Base.Acount
         /// <summary>
         /// 操作人
         /// </summary>
-        private OperEdu Oper
+        public OperEdu Oper
         {
             set { oper = value; }
             get { return oper; }

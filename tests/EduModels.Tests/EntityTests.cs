@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using EduBase.Objedt;
+using EduModels.Base;
+using EduModels.Base.Acount;
 using Xunit;
 
 namespace EduModels.Tests
@@ -48,6 +50,15 @@ namespace EduModels.Tests
                     Assert.Same(values[property], property.GetValue(entity));
                 }
             }
+        }
+
+        [Fact]
+        public void CourseKeepsItsContentAndOperator()
+        {
+            OperEdu oper = new OperEdu();
+            EduSubjects course = new EduSubjects { EduSubJect_Value = "数学", Oper = oper };
+            Assert.Equal("数学", course.EduSubJect_Value);
+            Assert.Same(oper, course.Oper);
         }
 
         private static object ValueOf(Type type, int n)
